@@ -251,7 +251,7 @@ namespace Hood_Pattern
 
         private void txtSize_TextChanged(object sender, EventArgs e)
         {
-            btnPrint.Enabled = (txtSize.Text.Length) > 0;
+            btnPrint.Enabled = txtSize.Text.IndexOfAny("0123456789".ToCharArray()) > -1;
         }
 
         private void mnuSettingsUnitsInches_Click(object sender, EventArgs e)

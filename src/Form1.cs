@@ -7,7 +7,7 @@ namespace Hood_Pattern
     {
         /// <summary>
         /// Holds the head width in the current units. KeyPress allows only digits, backspace and a
-        /// single dot, but the field can still be empty or just ".".
+        /// single dot, and Print is enabled only while it holds a digit.
         /// </summary>
         private System.Windows.Forms.TextBox txtSize;
         private System.Windows.Forms.Button btnPrint;
