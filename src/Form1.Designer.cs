@@ -17,7 +17,7 @@ namespace Hood_Pattern
 
         private void button1_Click(object sender, EventArgs e)
         {
-            sngAD = Convert.ToSingle(txtSize.Text);
+            sngAD = Convert.ToSingle(txtSize.Text, System.Globalization.CultureInfo.InvariantCulture);
         }
 
         private Int32 GetC(Int32 AD)
@@ -37,11 +37,11 @@ namespace Hood_Pattern
         {
             if (mnuSettingsUnitsMillimeters.Checked)
             {
-                sngAD = Convert.ToSingle(Convert.ToSingle(txtSize.Text) / 25.4);
+                sngAD = Convert.ToSingle(Convert.ToSingle(txtSize.Text, System.Globalization.CultureInfo.InvariantCulture) / 25.4);
             }
             else
             {
-                sngAD = Convert.ToSingle(txtSize.Text);
+                sngAD = Convert.ToSingle(txtSize.Text, System.Globalization.CultureInfo.InvariantCulture);
             }
             System.Drawing.Printing.PrintDocument pd = new System.Drawing.Printing.PrintDocument();
             PrintPreviewDialog ppd = new PrintPreviewDialog();
@@ -50,6 +50,8 @@ namespace Hood_Pattern
             ppd.Document = pd;
             ppd.ShowDialog();
             ppd.Close();
+            ppd.Dispose();
+            pd.Dispose();
         }
 
         private void pd_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
@@ -227,6 +229,7 @@ namespace Hood_Pattern
             p.Dispose();
             p1.Dispose();
             hashed.Dispose();
+            fA.Dispose();
         }
 
         private void Form1_Load(object sender, EventArgs e)

@@ -178,6 +178,17 @@ namespace Hood_Pattern.Tests
                 Assert.InRange(intTwoInches, 2 * intOneInch - 4, 2 * intOneInch + 4);
                 Menu(f, "Settings", "Units", "Millimeters").PerformClick();
                 Assert.InRange(PrintedWidth(f, "50.8"), intTwoInches - 2, intTwoInches + 2);
+                // The key filter takes a dot whatever the culture, so a comma culture reads it too.
+                System.Globalization.CultureInfo ciOld = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                try
+                {
+                    Assert.InRange(PrintedWidth(f, "50.8"), intTwoInches - 2, intTwoInches + 2);
+                }
+                finally
+                {
+                    System.Threading.Thread.CurrentThread.CurrentCulture = ciOld;
+                }
             }
         }
 
