@@ -59,8 +59,8 @@ namespace Hood_Pattern
             System.Drawing.Graphics g = this.CreateGraphics();
             Int32 intDPI = Convert.ToInt32(g.DpiY);
             g.Dispose();
-            float sngDPI = ((float)intDPI + (float)GlobalCode.Calibration);
-            Int32 intAD = Convert.ToInt32((float)sngAD * sngDPI); // distance across the top of the head
+            float sngDPI = intDPI + (float)GlobalCode.Calibration;
+            Int32 intAD = Convert.ToInt32(sngAD * sngDPI); // distance across the top of the head
             System.Drawing.Point top_left_top = new System.Drawing.Point();
             System.Drawing.Point top_right_top = new System.Drawing.Point();
             System.Drawing.Point top_middle_top = new System.Drawing.Point();
@@ -87,19 +87,19 @@ namespace Hood_Pattern
             System.Drawing.Point harness_short_middle = new System.Drawing.Point();
             top_middle_top.X = Convert.ToInt32((intAD) * 2.5 / 2);
             top_middle_top.Y = Convert.ToInt32((intAD) * 2.5 / 5);
-            top_left_top.X = top_middle_top.X - Convert.ToInt32(intAD);
+            top_left_top.X = top_middle_top.X - intAD;
             top_left_top.Y = top_middle_top.Y;
-            top_right_top.X = top_middle_top.X + Convert.ToInt32(intAD);
+            top_right_top.X = top_middle_top.X + intAD;
             top_right_top.Y = top_middle_top.Y;
             bottom_left.X = top_middle_top.X;
-            bottom_left.Y = GetC(Convert.ToInt32(intAD)) + top_middle_top.Y;
+            bottom_left.Y = GetC(intAD) + top_middle_top.Y;
             top_left.X = top_left_top.X;
-            top_left.Y = Convert.ToInt32(intAD) + top_middle_top.Y;
+            top_left.Y = intAD + top_middle_top.Y;
             top_right.X = top_right_top.X;
             top_right.Y = top_left.Y;
-            middle_left.X = top_left_top.X + Convert.ToInt32(intAD) / 2;
-            middle_left.Y = GetC(Convert.ToInt32(intAD) / 2) + top_middle_top.Y;
-            middle_right.X = top_right_top.X - Convert.ToInt32(intAD) / 2;
+            middle_left.X = top_left_top.X + intAD / 2;
+            middle_left.Y = GetC(intAD / 2) + top_middle_top.Y;
+            middle_right.X = top_right_top.X - intAD / 2;
             middle_right.Y = middle_left.Y;
             bottom_right.X = top_right_top.X;
             bottom_right.Y = bottom_left.Y;
@@ -119,7 +119,7 @@ namespace Hood_Pattern
             System.Drawing.Pen p1 = new System.Drawing.Pen(System.Drawing.Color.Black);
             System.Drawing.Pen hashed = new System.Drawing.Pen(System.Drawing.Color.Red);
             hashed.DashPattern = hashing;
-            int intI = Convert.ToInt32(System.Math.Pow(System.Math.Pow(Convert.ToInt32(intAD), 2) + System.Math.Pow((top_left.Y - top_left_top.Y), 2), 0.5));
+            int intI = Convert.ToInt32(System.Math.Pow(System.Math.Pow(intAD, 2) + System.Math.Pow((top_left.Y - top_left_top.Y), 2), 0.5));
             System.Drawing.Rectangle rect = new System.Drawing.Rectangle(top_left_top.X - intI, top_left.Y - intI, intI * 2, intI * 2);
             e.Graphics.DrawArc(p1, rect, 267, 43);
             rect = new System.Drawing.Rectangle(top_right_top.X - intI, top_left.Y - intI, intI * 2, intI * 2);
@@ -167,7 +167,7 @@ namespace Hood_Pattern
             e.Graphics.DrawArc(p1, rect, sa, sw);
 
             rivet.X = top_middle_top.X;
-            rivet.Y = top_left.Y + Convert.ToInt32((top_left.Y - side_left.Y) / 3);
+            rivet.Y = top_left.Y + (top_left.Y - side_left.Y) / 3;
             rivet_supportline.X = top_left.X + (lower_left.Y - side_left.Y);
             rivet_supportline.Y = side_left.Y + Convert.ToInt32((top_left.Y - side_left.Y) * 0.6);
             e.Graphics.DrawLine(p1, rivet_supportline, rivet);
@@ -177,13 +177,13 @@ namespace Hood_Pattern
             harness_short_top.Y = Convert.ToInt32((top_left.Y - side_left.Y) * 2);
             harness_short_middle.X = top_middle_top.X - Convert.ToInt32((harness_short_top.Y) * 0.34);
             harness_short_middle.Y = harness_short_top.Y + Convert.ToInt32((top_middle_top.Y - harness_short_top.Y) * 0.65);
-            harness_short_bottom.X = top_middle_top.X - Convert.ToInt32((top_middle_top.X - harness_short_middle.X) / 2);
+            harness_short_bottom.X = top_middle_top.X - (top_middle_top.X - harness_short_middle.X) / 2;
             harness_short_bottom.Y = top_middle_top.Y;
             e.Graphics.DrawLine(p1, harness_short_middle, harness_short_bottom);
             e.Graphics.DrawLine(p1, harness_short_top, harness_short_middle);
             harness_short_middle.X = top_middle_top.X + Convert.ToInt32((harness_short_top.Y) * 0.34);
             e.Graphics.DrawLine(p1, harness_short_top, harness_short_middle);
-            harness_short_bottom.X = top_middle_top.X + Convert.ToInt32((harness_short_middle.X - top_middle_top.X) / 2);
+            harness_short_bottom.X = top_middle_top.X + (harness_short_middle.X - top_middle_top.X) / 2;
             e.Graphics.DrawLine(p1, harness_short_middle, harness_short_bottom);
             Int32 intStickoutX = harneck.X - Convert.ToInt32((top_right_top.X - top_left_top.X) * 0.11);
             Int32 intStickoutY = Convert.ToInt32(harneck.Y - (top_left.Y - harneck.Y) * 4.87);
@@ -197,7 +197,7 @@ namespace Hood_Pattern
             intW = Convert.ToInt32((top_left.Y - harneck.Y) * 6);
             rect = new System.Drawing.Rectangle(intStickoutX, intStickoutY, intL, intW);
             e.Graphics.DrawArc(p1, rect, 81.8F, -23.1F);
-            top_left.X = top_middle_top.X - Convert.ToInt32(intAD / 2);
+            top_left.X = top_middle_top.X - intAD / 2;
             top_left.Y = harneck.Y;
             top_right.X = top_left.X + intAD;
             top_right.Y = top_left.Y;
@@ -223,7 +223,7 @@ namespace Hood_Pattern
             System.Drawing.Font fA = new System.Drawing.Font("Arial", 10.0f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
             Int32 intW2 = Convert.ToInt32(e.Graphics.MeasureString(strSQ, fA).Width);
             Int32 intH2 = Convert.ToInt32(e.Graphics.MeasureString(strSQ, fA).Height);
-            rect = new System.Drawing.Rectangle(Convert.ToInt32(top_middle_top.X - intW2 / 2), top_right.Y - intH2, intW2, intH2);
+            rect = new System.Drawing.Rectangle(top_middle_top.X - intW2 / 2, top_right.Y - intH2, intW2, intH2);
             e.Graphics.DrawString(strSQ, fA, System.Drawing.Brushes.Black, rect);
 
             p.Dispose();
