@@ -57,8 +57,7 @@ namespace Hood_Pattern
             sb.AppendLine("");
             sb.AppendLine("After the initial calibration you shouldn’t need to recalibrate");
             sb.AppendLine("unless you decide to use a different printer.");
-            string strText = sb.ToString();
-            label1.Text = strText;
+            label1.Text = sb.ToString();
             // The box means "hide", so it shows the inverse of the stored show flag.
             chkHideAtStartup.Checked = !GlobalCode.ShowCalibrationScreen;
         }
