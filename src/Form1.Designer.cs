@@ -4,11 +4,11 @@ namespace Hood_Pattern
 {
     partial class Form1
     {
+        private System.Drawing.Printing.PrintDocument printDoc = new System.Drawing.Printing.PrintDocument();
+        private float sngAD = 0;
         /// <summary>
         /// Required designer variable.
         /// </summary>
-        private System.Drawing.Printing.PrintDocument printDoc = new System.Drawing.Printing.PrintDocument();
-        private float sngAD = 0;
         private System.ComponentModel.IContainer components = null;
         public Form1()
         {
